@@ -1,6 +1,6 @@
 using System;
 
-namespace HTTPProtocol.Models.Settings
+namespace HTTPProtorol.Models.Settings
 {
     public class BuildSynchSettings
     {
