@@ -1,11 +1,13 @@
 using System;
+using System.IO;
+using Newtonsoft.Json;
 
 namespace HTTPProtorol.Models.Settings
 {
     public class BuildSynchSettings
     {
-        [Newtonsoft.Json.JsonIgnore]
-        public static string GetBuildDownloadPath => System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), "Talmetia", "downloads");
+        [JsonIgnore]
+        public static string GetBuildDownloadPath => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Talmetia", "downloads");
         /// <summary>
         /// Each new instance starts at the current user's local app data folder; a deserialized
         /// value replaces it.
